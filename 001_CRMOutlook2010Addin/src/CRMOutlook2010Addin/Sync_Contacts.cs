@@ -1,0 +1,235 @@
+using System;
+using HtmlAgilityPack;
+using Microsoft.Office.Interop.Outlook;
+
+using System.Windows.Forms;
+using System.Collections;
+using CRMOutlook2010Addin;
+
+using CRMOutlook2010Addin.CRM_Service;
+using System.Data.OleDb;
+
+namespace CRMOutlook2010Addin
+{
+    /// <summary>
+    /// This class mirrors CRM contacts related to the logged-in user into Outlook's default
+    /// contacts folder. Items are tagged by ContactID and DateModified so later runs can find and
+    /// replace them.
+    /// </summary>
+    class sync_Contacts
+    {
+       private string LastContact;
+       private Microsoft.Office.Interop.Outlook.Application _Outlook_App = null;
+
+        public Microsoft.Office.Interop.Outlook.Application Outlook_App { get { return _Outlook_App; } set { _Outlook_App = value; } }
+       
+       private CRMConnection bal = new CRMConnection();
+       
+
+       /// <summary>
+       /// If login fails, Sync returns without any sync or registry write.
+       /// </summary>
+       public void Sync()
+       {
+          
+           
+           bool result = bal.IsLogin();
+           if (result != true)
+           {
+               result = bal.Login();
+               if (result != true)
+               {
+                   return;
+               }        
+
+           }
+
+           // Sync runs at most once per calendar day. The stored value is compared as a short date
+           // string, and it is written only after SyncContacts returns. A failed login therefore
+           // leaves the day open for another try.
+           result=bal.RegistryRead(bal.DATE_Key)!= DateTime.Now.ToShortDateString();
+           if (result != false)
+           {
+               SyncContacts();
+               bal.RegistryWrite(bal.DATE_Key, DateTime.Now.ToShortDateString());
+               
+           }
+           
+           
+
+           
+       }
+
+       
+
+       private void SyncContacts()
+       {
+
+           try
+           {
+
+               MAPIFolder oFolder = Outlook_App.Session.GetDefaultFolder(OlDefaultFolders.olFolderContacts);
+               Items TheFolderItems = oFolder.Items;
+
+               // GetIds(0) deletes Outlook copies whose modification date no longer matches CRM.
+               // It returns the ids that must be imported: contacts with no copy, with a changed
+               // copy, or whose lookup threw.
+               string[] array = (string[])GetIds(0).ToArray(typeof(string));
+
+               string[] selectfields = new string[1];
+               selectfields[0] = "NAME";
+                
+               get_entry_result get_entry_result = new get_entry_result();
+               get_entry_result = bal.get_entries("Contacts", array, selectfields);
+               
+               
+               
+               int j = 0;
+               for (int i = 0; i < get_entry_result.entry_list.Length; i++)
+               {
+                   
+                   
+                   // Each contact is wrapped separately, so one bad record is skipped without
+                   // stopping the rest.
+                   try
+                   {
+
+
+                       ContactItem newItem = (ContactItem)oFolder.Items.Add(OlItemType.olContactItem);
+
+                       Microsoft.Office.Interop.Outlook.OlUserPropertyType OlUserPropertyType = new Microsoft.Office.Interop.Outlook.OlUserPropertyType();
+                       
+                       OlUserPropertyType = Microsoft.Office.Interop.Outlook.OlUserPropertyType.olOutlookInternal;
+                       OlUserPropertyType = Microsoft.Office.Interop.Outlook.OlUserPropertyType.olText;
+                       // The user properties must exist on the item before the indexer below can
+                       // assign their values.
+                       newItem.UserProperties.Add("CRMSync", OlUserPropertyType, Type.Missing, Type.Missing);
+                       newItem.UserProperties.Add("DateModified", OlUserPropertyType, Type.Missing, Type.Missing);
+                       newItem.UserProperties.Add("ContactID", OlUserPropertyType, Type.Missing, Type.Missing);
+
+
+                       newItem.UserProperties["CRMSync"].Value = "Evet";
+                       // The name_value_list fields are read by fixed position, so they depend on
+                       // the field order the service returns. The code reads index 0 as the id and
+                       // 38 as the modification date. If an index is missing, the catch below
+                       // skips that contact.
+                       newItem.UserProperties["DateModified"].Value = get_entry_result.entry_list[i].name_value_list[38].value.ToString();
+                       newItem.UserProperties["ContactID"].Value = get_entry_result.entry_list[i].name_value_list[0].value.ToString();
+
+
+                       newItem.Suffix = get_entry_result.entry_list[i].name_value_list[1].value.ToString();
+                       newItem.FullName = get_entry_result.entry_list[i].name_value_list[2].value.ToString();
+                       LastContact=newItem.FullName = get_entry_result.entry_list[i].name_value_list[2].value.ToString();
+                       newItem.FirstName = get_entry_result.entry_list[i].name_value_list[3].value.ToString();
+                       newItem.LastName = get_entry_result.entry_list[i].name_value_list[4].value.ToString();
+                       newItem.Title = get_entry_result.entry_list[i].name_value_list[6].value.ToString();
+                       newItem.MobileTelephoneNumber = get_entry_result.entry_list[i].name_value_list[13].value.ToString();
+                       newItem.BusinessTelephoneNumber = get_entry_result.entry_list[i].name_value_list[14].value.ToString();
+                       newItem.Business2TelephoneNumber = get_entry_result.entry_list[i].name_value_list[15].value.ToString();
+                       newItem.BusinessFaxNumber = get_entry_result.entry_list[i].name_value_list[16].value.ToString();
+                       newItem.Email1Address = get_entry_result.entry_list[i].name_value_list[17].value.ToString();
+                       newItem.Email2Address = get_entry_result.entry_list[i].name_value_list[18].value.ToString();
+                       // Address parts are joined with single spaces, so empty parts leave extra
+                       // spaces.
+                       newItem.BusinessAddress = get_entry_result.entry_list[i].name_value_list[23].value.ToString() + " " + get_entry_result.entry_list[i].name_value_list[24].value.ToString() + " " + get_entry_result.entry_list[i].name_value_list[25].value.ToString();
+                       newItem.CompanyName=get_entry_result.entry_list[i].name_value_list[48].value.ToString();
+                       newItem.Categories = "CRM";
+
+               
+
+
+                       newItem.Save();
+
+                       j = j + 1;
+                   }
+                   catch
+                   {
+                   }
+
+
+
+               }
+               // This repeats the stale-copy removal with the deleted flag set to 1. The returned
+               // list is not used.
+               GetIds(1);
+           }
+           catch { }
+            
+       }
+
+        /// <summary>
+        /// The deleted argument is passed straight to the relationship query.
+        /// </summary>
+        public ArrayList GetIds(int deleted)
+        {
+           
+
+            ArrayList list = new ArrayList();
+            try { 
+            get_relationships_result get_relationships_result=new get_relationships_result();
+            MAPIFolder oFolder = Outlook_App.Session.GetDefaultFolder(OlDefaultFolders.olFolderContacts);
+            get_relationships_result = bal.get_relationships("Users", "Contacts", "",deleted);
+            int value = 0;
+            int DelationValue = 0;
+            for (int i = 0; i < get_relationships_result.ids.Length; i++)
+            {
+                bool nodelete = false;
+                try
+                {
+                
+                // The filter matches on the ContactID user property. The id is placed inside
+                // single quotes in the filter string.
+                ContactItem GetItem =  oFolder.Items.Find(string.Format("[ContactID]='{0}'", get_relationships_result.ids[i].id.ToString()));
+
+                   if (GetItem != null)
+                   {
+                   String ContactIDvalue=GetItem.UserProperties.Find("ContactID", true).Value.ToString();
+                   String DateModifiedvalue=GetItem.UserProperties.Find("DateModified", true).Value.ToString();
+                   
+                 
+                   
+                   // Any textual difference counts as a change. The stale copy is deleted and the
+                   // id is queued for a fresh import.
+                   if (DateModifiedvalue != get_relationships_result.ids[i].date_modified.ToString())
+                    {
+                       GetItem.Delete();
+                       nodelete = true;
+                       DelationValue++;
+                        }
+                   }
+                   else
+                   {
+                       nodelete = true;
+                   }
+                
+
+                }
+                catch
+                {
+                    // A failed lookup queues the id for import, so an unreadable copy is re-added
+                    // next to the existing one.
+                    nodelete = true;
+                }
+
+                if (nodelete == true)
+                {
+                    value = value + 1;
+                    list.Add(get_relationships_result.ids[i].id.ToString());
+                    
+                }
+                
+            }
+           
+            }
+            catch { }
+
+            return list;
+            
+          
+           
+        }
+
+        
+
+    }
+}

@@ -273,4 +273,97 @@ namespace Microsoft.Office.Core {
         /// </summary>
         msoBarMenuBar = 6,
     }
+
+    /// <summary>
+    /// The dispatch base of the Office objects that belong to an application.
+    /// </summary>
+    [ComImport()]
+    [TypeIdentifier()]
+    [Guid("000C0300-0000-0000-C000-000000000046")]
+    public interface _IMsoDispObj {
+    }
+    
+    /// <summary>
+    /// The accessibility interface that command bars and their controls expose.
+    /// </summary>
+    [ComImport()]
+    [TypeIdentifier()]
+    [Guid("618736E0-3C3D-11CF-810C-00AA00389B71")]
+    public interface IAccessible {
+    }
+    
+    /// <summary>
+    /// The dispatch base of the Office objects that also expose IAccessible.
+    /// </summary>
+    [ComImport()]
+    [TypeIdentifier()]
+    [Guid("000C0301-0000-0000-C000-000000000046")]
+    public interface _IMsoOleAccDispObj : IAccessible {
+    }
+    
+    /// <summary>
+    /// A control on a command bar. FindControl and CommandBarControls.Add return this type; cast
+    /// it to CommandBarPopup or CommandBarButton to reach the members of that kind of control.
+    /// </summary>
+    [ComImport()]
+    [TypeIdentifier()]
+    [Guid("000C0308-0000-0000-C000-000000000046")]
+    public interface CommandBarControl : _IMsoOleAccDispObj, IAccessible {
+    }
+    
+    /// <summary>
+    /// A button on a command bar or in a popup. Click is raised when the user chooses it.
+    /// </summary>
+    [ComImport()]
+    [TypeIdentifier()]
+    [Guid("000C030E-0000-0000-C000-000000000046")]
+    public interface CommandBarButton : CommandBarControl, _IMsoOleAccDispObj, IAccessible {
+        
+        // Summary:
+        //     Returns or sets the caption of a control.
+        [DispId(1610874883)]
+        string Caption { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] [param: In()] set; }
+        
+        // Summary:
+        //     Occurs when the user clicks a CommandBarButton object.
+        event _CommandBarButtonEvents_ClickEventHandler Click;
+    }
+    
+    /// <summary>
+    /// The command bars of an application window, as the Explorer's CommandBars property gives
+    /// them.
+    /// </summary>
+    [ComImport()]
+    [TypeIdentifier()]
+    [Guid("000C0302-0000-0000-C000-000000000046")]
+    public interface CommandBars : _CommandBars {
+    }
+    
+    [TypeIdentifier("2df8d04c-5bfa-101b-bde5-00aa0044de52", "Microsoft.Office.Core.MsoControlType")]
+    public enum MsoControlType {
+        
+        msoControlButton = 1,
+        
+        msoControlPopup = 10,
+    }
+    
+    [TypeIdentifier("2df8d04c-5bfa-101b-bde5-00aa0044de52", "Microsoft.Office.Core.MsoBarProtection")]
+    public enum MsoBarProtection {
+        
+        msoBarNoProtection = 0,
+        
+        msoBarNoCustomize = 1,
+        
+        msoBarNoResize = 2,
+        
+        msoBarNoMove = 4,
+        
+        msoBarNoChangeVisible = 8,
+        
+        msoBarNoChangeDock = 16,
+        
+        msoBarNoVerticalDock = 32,
+        
+        msoBarNoHorizontalDock = 64,
+    }
 }

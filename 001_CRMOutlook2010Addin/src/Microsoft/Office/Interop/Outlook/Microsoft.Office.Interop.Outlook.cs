@@ -297,4 +297,295 @@ namespace Microsoft.Office.Interop.Outlook {
     /// </summary>
     [TypeIdentifier("00062fff-0000-0000-c000-000000000046", "Microsoft.Office.Interop.Outlook.ApplicationEvents_11_ItemContextMenuDisplayEventHandler")]
     public delegate void ApplicationEvents_11_ItemContextMenuDisplayEventHandler([MarshalAs(UnmanagedType.Interface)] [In()] Microsoft.Office.Core.CommandBar CommandBar, [MarshalAs(UnmanagedType.Interface)] [In()] Selection Selection);
+
+    /// <summary>
+    /// The Outlook application that the host hands to the add-in. Session leads to the default
+    /// folders, ActiveExplorer to the window whose menu bar the add-in extends.
+    /// </summary>
+    [ComImport()]
+    [TypeIdentifier()]
+    [Guid("00063001-0000-0000-C000-000000000046")]
+    public interface Application {
+        
+        // Summary:
+        //     Returns the NameSpace object for the current session.
+        [DispId(61451)]
+        NameSpace Session { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        // Summary:
+        //     Returns the topmost Explorer object on the desktop.
+        [DispId(273)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Explorer ActiveExplorer();
+    }
+    
+    /// <summary>
+    /// The window that displays the contents of a folder.
+    /// </summary>
+    [ComImport()]
+    [TypeIdentifier()]
+    [Guid("00063003-0000-0000-C000-000000000046")]
+    public interface Explorer {
+        
+        // Summary:
+        //     Returns a CommandBars collection that represents all the menus and toolbars
+        //     in the explorer.
+        [DispId(8448)]
+        Microsoft.Office.Core.CommandBars CommandBars { [return: MarshalAs(UnmanagedType.Interface)] get; }
+    }
+    
+    /// <summary>
+    /// The MAPI session, the root of the folder hierarchy.
+    /// </summary>
+    [ComImport()]
+    [TypeIdentifier()]
+    [Guid("00063002-0000-0000-C000-000000000046")]
+    public interface NameSpace {
+        
+        // Summary:
+        //     Returns a MAPIFolder object that represents the default folder of the requested
+        //     type for the current profile.
+        [DispId(8459)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        MAPIFolder GetDefaultFolder([In()] OlDefaultFolders FolderType);
+    }
+    
+    [TypeIdentifier("00062fff-0000-0000-c000-000000000046", "Microsoft.Office.Interop.Outlook.OlDefaultFolders")]
+    public enum OlDefaultFolders {
+        
+        olFolderCalendar = 9,
+        
+        olFolderContacts = 10,
+        
+        olFolderTasks = 13,
+    }
+    
+    [TypeIdentifier("00062fff-0000-0000-c000-000000000046", "Microsoft.Office.Interop.Outlook.OlItemType")]
+    public enum OlItemType {
+        
+        olAppointmentItem = 1,
+        
+        olContactItem = 2,
+        
+        olTaskItem = 3,
+    }
+    
+    /// <summary>
+    /// The items of a folder. Add and Find hand back the item as an untyped object, so the
+    /// caller casts it to the item type of the folder.
+    /// </summary>
+    [ComImport()]
+    [TypeIdentifier()]
+    [Guid("00063041-0000-0000-C000-000000000046")]
+    public interface Items {
+        
+        // Summary:
+        //     Creates a new Outlook item in the Items collection for the folder.
+        [DispId(95)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        dynamic Add([Optional()] [MarshalAs(UnmanagedType.Struct)] [In()] object Type);
+        
+        // Summary:
+        //     Locates and returns the first Outlook item object that satisfies the given
+        //     Filter, or null when none does.
+        [DispId(98)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        dynamic Find([MarshalAs(UnmanagedType.BStr)] [In()] string Filter);
+    }
+    
+    /// <summary>
+    /// A custom property of an item, created through UserProperties.Add.
+    /// </summary>
+    [ComImport()]
+    [TypeIdentifier()]
+    [Guid("00063042-0000-0000-C000-000000000046")]
+    public interface UserProperty {
+        
+        [DispId(0)]
+        object Value { [return: MarshalAs(UnmanagedType.Struct)] get; [param: MarshalAs(UnmanagedType.Struct)] [param: In()] set; }
+    }
+    
+    /// <summary>
+    /// The recipients of an appointment or a task.
+    /// </summary>
+    [ComImport()]
+    [TypeIdentifier()]
+    [Guid("0006303B-0000-0000-C000-000000000046")]
+    public interface Recipients {
+        
+        // Summary:
+        //     Creates a new recipient from a name or an address.
+        [DispId(111)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Recipient Add([MarshalAs(UnmanagedType.BStr)] [In()] string Name);
+    }
+    
+    /// <summary>
+    /// A contact in a contacts folder.
+    /// </summary>
+    [ComImport()]
+    [TypeIdentifier()]
+    [Guid("00063021-0000-0000-C000-000000000046")]
+    public interface ContactItem {
+        
+        [DispId(63510)]
+        UserProperties UserProperties { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        [DispId(36865)]
+        string Categories { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] [param: In()] set; }
+        
+        [DispId(14853)]
+        string Suffix { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] [param: In()] set; }
+        
+        [DispId(12289)]
+        string FullName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] [param: In()] set; }
+        
+        [DispId(14854)]
+        string FirstName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] [param: In()] set; }
+        
+        [DispId(14865)]
+        string LastName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] [param: In()] set; }
+        
+        [DispId(14871)]
+        string Title { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] [param: In()] set; }
+        
+        [DispId(14876)]
+        string MobileTelephoneNumber { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] [param: In()] set; }
+        
+        [DispId(14856)]
+        string BusinessTelephoneNumber { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] [param: In()] set; }
+        
+        [DispId(14875)]
+        string Business2TelephoneNumber { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] [param: In()] set; }
+        
+        [DispId(14884)]
+        string BusinessFaxNumber { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] [param: In()] set; }
+        
+        [DispId(32899)]
+        string Email1Address { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] [param: In()] set; }
+        
+        [DispId(32915)]
+        string Email2Address { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] [param: In()] set; }
+        
+        [DispId(32795)]
+        string BusinessAddress { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] [param: In()] set; }
+        
+        [DispId(14870)]
+        string CompanyName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] [param: In()] set; }
+        
+        [DispId(61512)]
+        void Save();
+        
+        [DispId(61514)]
+        void Delete();
+    }
+    
+    /// <summary>
+    /// A task in a tasks folder. ItemProperties and UserProperties reach the same custom
+    /// properties.
+    /// </summary>
+    [ComImport()]
+    [TypeIdentifier()]
+    [Guid("00063035-0000-0000-C000-000000000046")]
+    public interface TaskItem {
+        
+        [DispId(64009)]
+        ItemProperties ItemProperties { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        [DispId(63510)]
+        UserProperties UserProperties { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        [DispId(63508)]
+        Recipients Recipients { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        [DispId(55)]
+        string Subject { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] [param: In()] set; }
+        
+        [DispId(37120)]
+        string Body { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] [param: In()] set; }
+        
+        [DispId(36865)]
+        string Categories { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] [param: In()] set; }
+        
+        [DispId(33028)]
+        DateTime StartDate { get; set; }
+        
+        [DispId(33025)]
+        OlTaskStatus Status { get; set; }
+        
+        [DispId(34051)]
+        bool ReminderSet { get; set; }
+        
+        [DispId(34078)]
+        bool ReminderPlaySound { get; set; }
+        
+        [DispId(34050)]
+        DateTime ReminderTime { get; set; }
+        
+        [DispId(61512)]
+        void Save();
+        
+        [DispId(61514)]
+        void Delete();
+        
+        // Summary:
+        //     Displays a new Inspector object for the item.
+        [DispId(61606)]
+        void Display([Optional()] [MarshalAs(UnmanagedType.Struct)] [In()] object Modal);
+    }
+    
+    /// <summary>
+    /// An appointment or a meeting in a calendar folder. ItemProperties and UserProperties reach
+    /// the same custom properties.
+    /// </summary>
+    [ComImport()]
+    [TypeIdentifier()]
+    [Guid("00063033-0000-0000-C000-000000000046")]
+    public interface AppointmentItem {
+        
+        [DispId(64009)]
+        ItemProperties ItemProperties { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        [DispId(63510)]
+        UserProperties UserProperties { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        [DispId(63508)]
+        Recipients Recipients { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        [DispId(55)]
+        string Subject { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] [param: In()] set; }
+        
+        [DispId(37120)]
+        string Body { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] [param: In()] set; }
+        
+        [DispId(36865)]
+        string Categories { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] [param: In()] set; }
+        
+        [DispId(33288)]
+        string Location { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] [param: In()] set; }
+        
+        [DispId(33303)]
+        OlMeetingStatus MeetingStatus { get; set; }
+        
+        [DispId(33293)]
+        DateTime Start { get; set; }
+        
+        [DispId(33294)]
+        DateTime End { get; set; }
+        
+        [DispId(34051)]
+        bool ReminderSet { get; set; }
+        
+        [DispId(34078)]
+        bool ReminderPlaySound { get; set; }
+        
+        [DispId(34049)]
+        int ReminderMinutesBeforeStart { get; set; }
+        
+        [DispId(61512)]
+        void Save();
+        
+        [DispId(61514)]
+        void Delete();
+    }
 }

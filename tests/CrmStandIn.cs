@@ -25,28 +25,43 @@ namespace Tests
         public CrmStandIn()
         {
             Directory.CreateDirectory(Data);
+            Reset();
+
+            if (Answers()) throw new InvalidOperationException("localhost:8080 is taken; stop the CRM stand-in that runs there");
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CRMServer.exe");
+            server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" http://localhost:8080/soap.php \"" + Data + "\"") { UseShellExecute = false });
+            for (int i = 0; !Answers(); i++)
+            {
+                if (i == 100 || server.HasExited) throw new InvalidOperationException("The CRM stand-in did not start");
+                Thread.Sleep(100);
+            }
+        }
+
+        private static bool Answers()
+        {
+            try
+            {
+                using (new TcpClient("localhost", 8080)) return true;
+            }
+            catch (SocketException)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// The test user with no records, the right credentials and no kept date of the daily sync.
+        /// </summary>
+        public void Reset()
+        {
             Write("Users", Row("id", UserId, "user_name", "test", "user_hash", Md5("parola"), "deleted", "0"));
             foreach (string module in new[] { "Contacts", "Calls", "Meetings", "Tasks" })
             {
                 Write(module);
             }
             SetCredentials("test", "parola");
-
-            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CRMServer.exe");
-            server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" http://localhost:8080/soap.php \"" + Data + "\"") { UseShellExecute = false });
-            for (int i = 0; ; i++)
-            {
-                try
-                {
-                    using (new TcpClient("localhost", 8080)) { }
-                    break;
-                }
-                catch (SocketException)
-                {
-                    if (i == 100 || server.HasExited) throw new InvalidOperationException("The CRM stand-in did not start");
-                    Thread.Sleep(100);
-                }
-            }
+            CRMConnection bal = new CRMConnection();
+            bal.RegistryWrite(bal.DATE_Key, "");
         }
 
         public void SetCredentials(string user, string password)

@@ -166,7 +166,7 @@ namespace CRMOutlook2010Addin
                 }
 
                 // The second pass asks the service for records with deleted set to 1. Any of those
-                // whose Outlook copy still holds the server's DateModified is removed. The
+                // whose Outlook copy holds a DateModified other than the server's is removed. The
                 // returned list is not used.
                 GetIds(1, "Users", "Calls");
                 GetIds(1, "Users", "Meetings");
@@ -391,9 +391,9 @@ namespace CRMOutlook2010Addin
         /// <summary>
         /// Returns the CRM ids in the window from 14 days back to 2 months ahead that should be
         /// fetched. An id is included when no Outlook copy exists, when its copy's DateModified
-        /// equals the server's (the copy is deleted first), or when the lookup throws. An id whose
-        /// copy has a different DateModified is left out and its copy kept. Any failure returns
-        /// what was gathered so far, possibly empty.
+        /// differs from the server's (the copy is deleted first), or when the lookup throws. An id
+        /// whose copy holds the same DateModified is left out and its copy kept. Any failure
+        /// returns what was gathered so far, possibly empty.
         /// </summary>
         public ArrayList GetIds(int deleted, string ModuleName, string RelatedModuleName)
         {
@@ -441,7 +441,7 @@ namespace CRMOutlook2010Addin
 
                                 // Both sides are compared as strings, so any difference in
                                 // formatting counts as a change.
-                                if (datemodified == result.ids[i].date_modified.ToString())
+                                if (datemodified != result.ids[i].date_modified.ToString())
                                 {
                                     appt.Delete();
                                     flag = true;
@@ -463,7 +463,7 @@ namespace CRMOutlook2010Addin
                                 string appid = appt.UserProperties.Find("APPID", true).Value.ToString();
                                 string datemodified = appt.UserProperties.Find("DateModified", true).Value.ToString();
 
-                                if (datemodified == result.ids[i].date_modified.ToString())
+                                if (datemodified != result.ids[i].date_modified.ToString())
                                 {
                                     appt.Delete();
                                     flag = true;

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Windows.Forms;
 using CRMOutlook2010Addin;
 using OutlookStandIn;
 using Xunit;
@@ -87,6 +88,29 @@ namespace Tests
             log = Ui.RunSyncWindow(outlook);
             Assert.Empty(outlook.Contacts.Saved);
             Assert.Contains("Toplam 1 adet kayıt Outlook kişi listenizden silindi...", log);
+        }
+
+        [Fact]
+        public void AFailedLoginOpensTheSettingsWindowWhereTheCredentialsAreKept()
+        {
+            crm.Write("Contacts", Contact("c1", "Mehmet Demir", "2026-12-10 11:15:00"));
+            crm.SetCredentials("test", "yanlis");
+            OutlookApplication outlook = new OutlookApplication();
+            Program.StartAddIn(outlook);
+            Assert.Empty(outlook.Contacts.Saved);
+
+            Ui.Click(outlook, "Kişileri Senkronize Et");
+            Ui.WaitFor(() => Application.OpenForms.OfType<CRM_SyncContacts>().Count() == 0 && Application.OpenForms.OfType<CRM_Settings>().Any());
+            CRM_Settings settings = Application.OpenForms.OfType<CRM_Settings>().Single();
+            Assert.False(settings.InvokeRequired);
+            Assert.Equal("test", settings.Controls["txtUserName"].Text);
+
+            settings.Controls["txtPassword"].Text = "parola";
+            ((System.Windows.Forms.Button)settings.Controls["btnSave"]).PerformClick();
+            Ui.WaitFor(() => Application.OpenForms.OfType<CRM_Settings>().Count() == 0);
+
+            Ui.RunSyncWindow(outlook);
+            Assert.Equal("Mehmet Demir", Assert.Single(outlook.Contacts.Saved).Fields()["FullName"]);
         }
     }
 }

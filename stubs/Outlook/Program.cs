@@ -94,7 +94,7 @@ namespace OutlookStandIn
                     TreeNode itemNode = folderNode.Nodes.Add(title);
                     foreach (KeyValuePair<string, string> field in fields)
                     {
-                        itemNode.Nodes.Add(field.Key + ": " + field.Value);
+                        itemNode.Nodes.Add(field.Key + ": " + field.Value.Replace("\r\n", " "));
                     }
                 }
                 folderNode.Expand();

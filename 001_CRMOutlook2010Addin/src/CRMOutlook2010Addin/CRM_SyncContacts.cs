@@ -83,12 +83,17 @@ namespace CRMOutlook2010Addin
 
                 if (!bal.IsLogin())
                 {
-                    // If the login fails, the settings form is opened and this form is closed.
+                    // If the login fails, the settings form is opened and this form is closed, both
+                    // on the form's UI thread, and the sync stops.
                     if (!bal.Login())
                     {
-                        CRM_Settings fc = new CRM_Settings();
-                        fc.Show();
-                        this.Close();
+                        this.Invoke((MethodInvoker)delegate
+                        {
+                            CRM_Settings fc = new CRM_Settings();
+                            fc.Show();
+                            this.Close();
+                        });
+                        return;
                     }
                 }
                 LastStatus.Add("Bağlantı kuruldu...");

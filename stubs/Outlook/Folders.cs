@@ -128,7 +128,7 @@ namespace OutlookStandIn
         public SortedDictionary<string, string> Fields()
         {
             SortedDictionary<string, string> fields = new SortedDictionary<string, string>();
-            foreach (PropertyInfo info in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+            foreach (PropertyInfo info in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
             {
                 object value = info.GetValue(this, null);
                 if (value is string || value is ValueType)
@@ -169,9 +169,12 @@ namespace OutlookStandIn
         public string CompanyName { get; set; }
     }
 
-    public class Appointment : OutlookItem, AppointmentItem
+    /// <summary>
+    /// What appointments and tasks have in common.
+    /// </summary>
+    public abstract class ScheduledItem : OutlookItem
     {
-        public Appointment(Folder folder) : base(folder) { }
+        protected ScheduledItem(Folder folder) : base(folder) { }
 
         public ItemProperties ItemProperties { get { return Properties; } }
         public UserProperties UserProperties { get { return Properties; } }
@@ -179,29 +182,27 @@ namespace OutlookStandIn
         public string Subject { get; set; }
         public string Body { get; set; }
         public string Categories { get; set; }
+        public bool ReminderSet { get; set; }
+        public bool ReminderPlaySound { get; set; }
+    }
+
+    public class Appointment : ScheduledItem, AppointmentItem
+    {
+        public Appointment(Folder folder) : base(folder) { }
+
         public string Location { get; set; }
         public OlMeetingStatus MeetingStatus { get; set; }
         public DateTime Start { get; set; }
         public DateTime End { get; set; }
-        public bool ReminderSet { get; set; }
-        public bool ReminderPlaySound { get; set; }
         public int ReminderMinutesBeforeStart { get; set; }
     }
 
-    public class Task : OutlookItem, TaskItem
+    public class Task : ScheduledItem, TaskItem
     {
         public Task(Folder folder) : base(folder) { }
 
-        public ItemProperties ItemProperties { get { return Properties; } }
-        public UserProperties UserProperties { get { return Properties; } }
-        public Recipients Recipients { get { return RecipientNames; } }
-        public string Subject { get; set; }
-        public string Body { get; set; }
-        public string Categories { get; set; }
         public DateTime StartDate { get; set; }
         public OlTaskStatus Status { get; set; }
-        public bool ReminderSet { get; set; }
-        public bool ReminderPlaySound { get; set; }
         public DateTime ReminderTime { get; set; }
 
         /// <summary>

@@ -53,6 +53,7 @@ namespace CRMServer
 
     /// <summary>
     /// The operations, each answering from the data files as they are at the time of the request.
+    /// Main serves one request at a time, so the sessions need no lock.
     /// </summary>
     class CrmService
     {
@@ -92,11 +93,8 @@ namespace CRMServer
                 if (user["user_name"] == user_name && password != null && string.Equals(user["user_hash"], password, StringComparison.OrdinalIgnoreCase))
                 {
                     string session = Guid.NewGuid().ToString("N");
-                    lock (sessions)
-                    {
-                        sessions[session] = user["id"];
-                    }
-                    return new Struct("set_entry_result", "id", session, "error", Error("0", "No Error", "No Error"));
+                    sessions[session] = user["id"];
+                    return new Struct("set_entry_result", "id", session, "error", NoError());
                 }
             }
             return new Struct("set_entry_result", "id", "-1", "error", Error("10", "Invalid Login", "Login attempt failed please check the username and password"));
@@ -125,7 +123,7 @@ namespace CRMServer
                 }
                 entries.Items.Add(new Struct("entry_value", "id", id, "module_name", module_name, "name_value_list", fields));
             }
-            return new Struct("get_entry_result", "entry_list", entries, "error", Error("0", "No Error", "No Error"));
+            return new Struct("get_entry_result", "entry_list", entries, "error", NoError());
         }
 
         private Struct GetRelationships(string session, string module_name, string module_id, string related_module, string query, string deleted)
@@ -146,20 +144,22 @@ namespace CRMServer
                     }
                 }
             }
-            return new Struct("get_relationships_result", "ids", ids, "error", Error("0", "No Error", "No Error"));
+            return new Struct("get_relationships_result", "ids", ids, "error", NoError());
         }
 
         private string UserOf(string session)
         {
             string user = null;
-            lock (sessions)
+            if (session != null)
             {
-                if (session != null)
-                {
-                    sessions.TryGetValue(session, out user);
-                }
+                sessions.TryGetValue(session, out user);
             }
             return user;
+        }
+
+        private static Struct NoError()
+        {
+            return Error("0", "No Error", "No Error");
         }
 
         private static Struct InvalidSession()

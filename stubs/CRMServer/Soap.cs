@@ -3,7 +3,7 @@
 // in the same encoding, so that CRMsoap reads them.
 using System;
 using System.Collections.Generic;
-using System.IO;
+using System.Linq;
 using System.Text;
 using System.Xml;
 
@@ -56,14 +56,15 @@ namespace CRMServer
         public SoapRequest(XmlDocument document)
         {
             body = (XmlElement)document.GetElementsByTagName("Body", Soap.ENV)[0];
-            XmlElement operation = FirstElement(body);
-            Operation = operation.LocalName;
-            foreach (XmlNode node in operation.ChildNodes)
+            XmlElement operation = Elements(body).FirstOrDefault();
+            if (operation == null)
             {
-                if (node is XmlElement)
-                {
-                    parameters[node.LocalName] = Resolve((XmlElement)node);
-                }
+                throw new InvalidOperationException("Empty SOAP body");
+            }
+            Operation = operation.LocalName;
+            foreach (XmlElement parameter in Elements(operation))
+            {
+                parameters[parameter.LocalName] = Resolve(parameter);
             }
         }
 
@@ -75,36 +76,27 @@ namespace CRMServer
 
         public List<string> Strings(string name)
         {
-            List<string> values = new List<string>();
-            XmlElement array;
-            if (parameters.TryGetValue(name, out array))
-            {
-                foreach (XmlNode node in array.ChildNodes)
-                {
-                    if (node is XmlElement)
-                    {
-                        values.Add(Text(Resolve((XmlElement)node)));
-                    }
-                }
-            }
-            return values;
+            return Members(name).Select(item => Text(Resolve(item))).ToList();
         }
 
         public Dictionary<string, string> Struct(string name)
         {
             Dictionary<string, string> fields = new Dictionary<string, string>();
-            XmlElement element;
-            if (parameters.TryGetValue(name, out element))
+            foreach (XmlElement field in Members(name))
             {
-                foreach (XmlNode node in element.ChildNodes)
-                {
-                    if (node is XmlElement)
-                    {
-                        fields[node.LocalName] = Text(Resolve((XmlElement)node));
-                    }
-                }
+                fields[field.LocalName] = Text(Resolve(field));
             }
             return fields;
+        }
+
+        /// <summary>
+        /// The items of an array parameter or the fields of a struct parameter; none when the
+        /// request lacks it.
+        /// </summary>
+        private IEnumerable<XmlElement> Members(string name)
+        {
+            XmlElement element;
+            return parameters.TryGetValue(name, out element) ? Elements(element) : Enumerable.Empty<XmlElement>();
         }
 
         /// <summary>
@@ -117,14 +109,12 @@ namespace CRMServer
             {
                 return element;
             }
-            foreach (XmlNode node in body.ChildNodes)
+            XmlElement target = Elements(body).FirstOrDefault(e => e.GetAttribute("id") == href.Substring(1));
+            if (target == null)
             {
-                if (node is XmlElement && ((XmlElement)node).GetAttribute("id") == href.Substring(1))
-                {
-                    return (XmlElement)node;
-                }
+                throw new InvalidOperationException("No element for href " + href);
             }
-            throw new InvalidOperationException("No element for href " + href);
+            return target;
         }
 
         private static string Text(XmlElement element)
@@ -133,16 +123,9 @@ namespace CRMServer
             return nil == "true" || nil == "1" ? null : element.InnerText;
         }
 
-        private static XmlElement FirstElement(XmlNode parent)
+        private static IEnumerable<XmlElement> Elements(XmlNode parent)
         {
-            foreach (XmlNode node in parent.ChildNodes)
-            {
-                if (node is XmlElement)
-                {
-                    return (XmlElement)node;
-                }
-            }
-            throw new InvalidOperationException("Empty SOAP body");
+            return parent.ChildNodes.OfType<XmlElement>();
         }
     }
 

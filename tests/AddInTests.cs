@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using CRMOutlook2010Addin;
@@ -47,8 +48,14 @@ namespace Tests
         [Fact]
         public void DailyContactSyncRunsOncePerDay()
         {
-            crm.Write("Contacts", Contact("c1", "Mehmet Demir", "2026-12-10 11:15:00"));
+            // An unreadable module makes the service answer with a fault: the day stays open.
+            File.WriteAllText(Path.Combine(crm.Data, "Contacts.tsv"), "");
             Program.StartAddIn(new OutlookApplication());
+
+            crm.Write("Contacts", Contact("c1", "Mehmet Demir", "2026-12-10 11:15:00"));
+            OutlookApplication outlook = new OutlookApplication();
+            Program.StartAddIn(outlook);
+            Assert.Single(outlook.Contacts.Saved);
 
             OutlookApplication later = new OutlookApplication();
             Program.StartAddIn(later);
@@ -88,6 +95,11 @@ namespace Tests
             log = Ui.RunSyncWindow(outlook);
             Assert.Empty(outlook.Contacts.Saved);
             Assert.Contains("Toplam 1 adet kayıt Outlook kişi listenizden silindi...", log);
+
+            File.WriteAllText(Path.Combine(crm.Data, "Contacts.tsv"), "");
+            log = Ui.RunSyncWindow(outlook);
+            Assert.Contains("Senkronizasyon yapılamadı!!!", log);
+            Assert.DoesNotContain("İşlemler tamamlandı...", log);
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using OutlookStandIn;
 using Xunit;
@@ -62,7 +63,16 @@ namespace Tests
         public void CallsMeetingsAndTasksWithinTheWindowBecomeOutlookItems()
         {
             OutlookApplication outlook = new OutlookApplication();
-            Program.StartAddIn(outlook);
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("tr-TR");
+            try
+            {
+                Program.StartAddIn(outlook);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
 
             Assert.Equal(2, outlook.Calendar.Saved.Count);
             SortedDictionary<string, string> call = Item(outlook.Calendar, "Sipariş görüşmesi");
@@ -92,11 +102,13 @@ namespace Tests
             OutlookApplication outlook = new OutlookApplication();
             Program.StartAddIn(outlook);
             OutlookItem call = outlook.Calendar.Saved.Single(i => i.Fields()["APPID"] == "k1");
+            OutlookItem meeting = outlook.Calendar.Saved.Single(i => i.Fields()["APPID"] == "t1");
             OutlookItem task = Assert.Single(outlook.Tasks.Saved);
 
             Program.StartAddIn(outlook);
             Assert.Equal(2, outlook.Calendar.Saved.Count);
             Assert.Contains(call, outlook.Calendar.Saved);
+            Assert.Contains(meeting, outlook.Calendar.Saved);
             Assert.Same(task, Assert.Single(outlook.Tasks.Saved));
 
             WriteMeetings("Sözleşme imzası", "2026-12-14 08:30:00");

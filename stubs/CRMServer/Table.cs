@@ -53,7 +53,7 @@ namespace CRMServer
 
         /// <summary>
         /// The query is empty, or clauses "FIELD op 'value'" joined by AND, as in
-        /// DATE_START > '01.12.2026 10:00:00' AND DATE_START &lt; '14.02.2027 10:00:00'.
+        /// DATE_START > '2026-12-01 10:00:00' AND DATE_START &lt; '2027-02-14 10:00:00'.
         /// </summary>
         public bool Matches(Dictionary<string, string> row, string query)
         {
@@ -89,14 +89,14 @@ namespace CRMServer
         }
 
         /// <summary>
-        /// Dates as dates: the field as the files write it, the query's value as the add-in's
-        /// current culture writes it. Anything else as text.
+        /// Dates as dates, both written yyyy-MM-dd HH:mm:ss as the CRM's database writes them.
+        /// Anything else as text.
         /// </summary>
         private static int Compare(string field, string value)
         {
             DateTime a, b;
             if (DateTime.TryParseExact(field, "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out a)
-                && DateTime.TryParse(value, CultureInfo.CurrentCulture, DateTimeStyles.None, out b))
+                && DateTime.TryParseExact(value, "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out b))
             {
                 return a.CompareTo(b);
             }

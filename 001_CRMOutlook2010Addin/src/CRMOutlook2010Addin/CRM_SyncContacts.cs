@@ -36,8 +36,9 @@ namespace CRMOutlook2010Addin
 
         /// <summary>
         /// Sync işlemi sırasındaki iş parçacığının durumlarını ekrana basmak için tuttuğumuz dizi
+        /// (iş parçacığı ekler, arayüz kopyalar; bu yüzden senkronize)
         /// </summary>
-        ArrayList LastStatus = new ArrayList();
+        ArrayList LastStatus = ArrayList.Synchronized(new ArrayList());
 
         public CRM_SyncContacts()
         {
@@ -125,6 +126,7 @@ namespace CRMOutlook2010Addin
                 {
                     try
                     {
+                        LastContact = result.entry_list[a].name_value_list[2].value.ToString();
                         // Always adds a new item. GetIds(0) has already deleted the older copy of
                         // each changed contact, so re-adding it does not leave a duplicate.
                         ContactItem contactItem = (ContactItem)(contactFolder.Items.Add(OlItemType.olContactItem));
@@ -210,8 +212,11 @@ namespace CRMOutlook2010Addin
                 LastStatus.Add("İşlemler tamamlandı...");
                 backgroundWorker1.ReportProgress(0);
             }
-            catch
+            catch (System.Exception ex)
             {
+                // Servis ya da klasör hatası kullanıcıya gösteriliyor
+                LastStatus.Add("Senkronizasyon yapılamadı!!! Hata = " + ex.Message);
+                backgroundWorker1.ReportProgress(0);
             }
         }
 
@@ -223,8 +228,7 @@ namespace CRMOutlook2010Addin
         /// <returns>Güncellenecek kayıtların Id larını dondurur</returns>
         public ArrayList GetIds(int deleted)
         {
-            // A failure inside the try returns whatever ids were gathered so far, or an empty
-            // list.
+            // A failure inside the try reaches Sync, which shows it in the log.
             ArrayList paramIdList = new ArrayList();
             try
             {
@@ -322,6 +326,7 @@ namespace CRMOutlook2010Addin
             }
             catch
             {
+                throw;
             }
 
             return paramIdList;

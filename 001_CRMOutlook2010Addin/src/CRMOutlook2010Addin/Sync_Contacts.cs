@@ -45,13 +45,15 @@ namespace CRMOutlook2010Addin
            }
 
            // Sync runs at most once per calendar day. The stored value is compared as a short date
-           // string, and it is written only after SyncContacts returns. A failed login therefore
-           // leaves the day open for another try.
+           // string, and it is written only after SyncContacts succeeds. A failed login or a failing
+           // service call therefore leaves the day open for another try.
            result=bal.RegistryRead(bal.DATE_Key)!= DateTime.Now.ToShortDateString();
            if (result != false)
            {
-               SyncContacts();
-               bal.RegistryWrite(bal.DATE_Key, DateTime.Now.ToShortDateString());
+               if (SyncContacts())
+               {
+                   bal.RegistryWrite(bal.DATE_Key, DateTime.Now.ToShortDateString());
+               }
                
            }
            
@@ -62,7 +64,7 @@ namespace CRMOutlook2010Addin
 
        
 
-       private void SyncContacts()
+       private bool SyncContacts()
        {
 
            try
@@ -152,8 +154,9 @@ namespace CRMOutlook2010Addin
                // This repeats the stale-copy removal with the deleted flag set to 1. The returned
                // list is not used.
                GetIds(1);
+               return true;
            }
-           catch { }
+           catch { return false; }
             
        }
 
@@ -221,7 +224,8 @@ namespace CRMOutlook2010Addin
             }
            
             }
-            catch { }
+            // A failing relationship query reaches SyncContacts, which then leaves the day open.
+            catch { throw; }
 
             return list;
             

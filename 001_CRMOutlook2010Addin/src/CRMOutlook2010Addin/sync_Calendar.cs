@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Globalization;
 using System.Windows.Forms;
 
 using Outlook = Microsoft.Office.Interop.Outlook;
@@ -112,9 +113,9 @@ namespace CRMOutlook2010Addin
                         try
                         {
                             _appid = call_list.entry_list[i].name_value_list[0].value.ToString();
-                            // Meeting positions differ from call positions; position 6 is read
-                            // into both _date_modified and _date_end here.
-                            _date_modified = call_list.entry_list[i].name_value_list[6].value.ToString();
+                            // Meeting positions differ from call positions up to the status;
+                            // date_modified stands at 15 as for calls.
+                            _date_modified = call_list.entry_list[i].name_value_list[15].value.ToString();
                             _parent_id = call_list.entry_list[i].name_value_list[11].value.ToString();
                             _parent_name = call_list.entry_list[i].name_value_list[12].value.ToString();
                             _status = call_list.entry_list[i].name_value_list[8].value.ToString();
@@ -412,9 +413,9 @@ namespace CRMOutlook2010Addin
                 DateTime dateStart = DateTime.Now.AddDays(-14);
                 DateTime dateEnd = DateTime.Now.AddMonths(2);
 
-                // The dates are formatted with the current culture, so the string the service
-                // receives depends on the machine's regional settings.
-                query = "DATE_START > '" + dateStart.ToString() + "' AND DATE_START < '" + dateEnd.ToString() + "'";
+                // The dates are written as the CRM's database writes them, whatever the machine's
+                // regional settings.
+                query = "DATE_START > '" + dateStart.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "' AND DATE_START < '" + dateEnd.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
 
                 result = bal.get_relationships(ModuleName, RelatedModuleName, query, deleted);
 

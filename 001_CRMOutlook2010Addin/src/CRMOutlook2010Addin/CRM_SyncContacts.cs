@@ -102,7 +102,6 @@ namespace CRMOutlook2010Addin
 
                 // Bulundugumuz outlook dosyasi account daki kişilerin download edilmesi için...
                 MAPIFolder contactFolder = Outlook_App.Session.GetDefaultFolder(OlDefaultFolders.olFolderContacts);
-                Items cItems = contactFolder.Items;
 
                 // Kişilerin servis tarafından gönderilmesi için istek hazırlanıyor
 
@@ -113,10 +112,9 @@ namespace CRMOutlook2010Addin
                 // contacts that are missing or changed in Outlook.
                 string[] paramOptions = { "NAME" };
 
-                get_entry_result result = new get_entry_result();
                 // Full records are fetched only for those ids, so unchanged contacts never reach
                 // the loop below.
-                result = bal.get_entries("Contacts", paramIdList, paramOptions);
+                get_entry_result result = bal.get_entries("Contacts", paramIdList, paramOptions);
 
                 LastStatus.Add("Yeni yada değiştirilmiş kişi kayıtları düzenleniyor...");
                 backgroundWorker1.ReportProgress(0);
@@ -131,10 +129,7 @@ namespace CRMOutlook2010Addin
                         // each changed contact, so re-adding it does not leave a duplicate.
                         ContactItem contactItem = (ContactItem)(contactFolder.Items.Add(OlItemType.olContactItem));
 
-                        OlUserPropertyType oType = new OlUserPropertyType();
-                        oType = OlUserPropertyType.olOutlookInternal;
-
-                        oType = OlUserPropertyType.olText;
+                        OlUserPropertyType oType = OlUserPropertyType.olText;
 
                         // Yeni özel alanlar oluşturuyoruz
                         contactItem.UserProperties.Add("CRMSync", oType, System.Type.Missing, System.Type.Missing);
@@ -158,7 +153,6 @@ namespace CRMOutlook2010Addin
 
                         contactItem.Suffix = result.entry_list[a].name_value_list[1].value.ToString();
                         contactItem.FullName = result.entry_list[a].name_value_list[2].value.ToString();
-                        LastContact = contactItem.FullName = result.entry_list[a].name_value_list[2].value.ToString();
 
                         contactItem.FirstName = result.entry_list[a].name_value_list[3].value.ToString();
                         contactItem.LastName = result.entry_list[a].name_value_list[4].value.ToString();
@@ -232,12 +226,11 @@ namespace CRMOutlook2010Addin
             ArrayList paramIdList = new ArrayList();
             try
             {
-                get_relationships_result result = new get_relationships_result();
                 MAPIFolder contactFolder = Outlook_App.Session.GetDefaultFolder(OlDefaultFolders.olFolderContacts);
                 // Outlook kişileri için referans oluşturuyoruz
                 
                 // Servis den kayıt Only id gelecek...
-                result = bal.get_relationships("Users", "Contacts", "", deleted);
+                get_relationships_result result = bal.get_relationships("Users", "Contacts", "", deleted);
                 // The same flag chooses the service query and which messages are logged.
                 if (deleted == 0)
                 {

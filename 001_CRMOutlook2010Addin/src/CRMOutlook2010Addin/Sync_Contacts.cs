@@ -71,7 +71,6 @@ namespace CRMOutlook2010Addin
            {
 
                MAPIFolder oFolder = Outlook_App.Session.GetDefaultFolder(OlDefaultFolders.olFolderContacts);
-               Items TheFolderItems = oFolder.Items;
 
                // GetIds(0) deletes Outlook copies whose modification date no longer matches CRM.
                // It returns the ids that must be imported: contacts with no copy, with a changed
@@ -81,8 +80,7 @@ namespace CRMOutlook2010Addin
                string[] selectfields = new string[1];
                selectfields[0] = "NAME";
                 
-               get_entry_result get_entry_result = new get_entry_result();
-               get_entry_result = bal.get_entries("Contacts", array, selectfields);
+               get_entry_result get_entry_result = bal.get_entries("Contacts", array, selectfields);
                
                
                
@@ -99,15 +97,12 @@ namespace CRMOutlook2010Addin
 
                        ContactItem newItem = (ContactItem)oFolder.Items.Add(OlItemType.olContactItem);
 
-                       Microsoft.Office.Interop.Outlook.OlUserPropertyType OlUserPropertyType = new Microsoft.Office.Interop.Outlook.OlUserPropertyType();
-                       
-                       OlUserPropertyType = Microsoft.Office.Interop.Outlook.OlUserPropertyType.olOutlookInternal;
-                       OlUserPropertyType = Microsoft.Office.Interop.Outlook.OlUserPropertyType.olText;
+                       OlUserPropertyType oType = OlUserPropertyType.olText;
                        // The user properties must exist on the item before the indexer below can
                        // assign their values.
-                       newItem.UserProperties.Add("CRMSync", OlUserPropertyType, Type.Missing, Type.Missing);
-                       newItem.UserProperties.Add("DateModified", OlUserPropertyType, Type.Missing, Type.Missing);
-                       newItem.UserProperties.Add("ContactID", OlUserPropertyType, Type.Missing, Type.Missing);
+                       newItem.UserProperties.Add("CRMSync", oType, Type.Missing, Type.Missing);
+                       newItem.UserProperties.Add("DateModified", oType, Type.Missing, Type.Missing);
+                       newItem.UserProperties.Add("ContactID", oType, Type.Missing, Type.Missing);
 
 
                        newItem.UserProperties["CRMSync"].Value = "Evet";
@@ -120,7 +115,6 @@ namespace CRMOutlook2010Addin
 
 
                        newItem.Suffix = get_entry_result.entry_list[i].name_value_list[1].value.ToString();
-                       newItem.FullName = get_entry_result.entry_list[i].name_value_list[2].value.ToString();
                        LastContact=newItem.FullName = get_entry_result.entry_list[i].name_value_list[2].value.ToString();
                        newItem.FirstName = get_entry_result.entry_list[i].name_value_list[3].value.ToString();
                        newItem.LastName = get_entry_result.entry_list[i].name_value_list[4].value.ToString();
@@ -169,9 +163,8 @@ namespace CRMOutlook2010Addin
 
             ArrayList list = new ArrayList();
             try { 
-            get_relationships_result get_relationships_result=new get_relationships_result();
             MAPIFolder oFolder = Outlook_App.Session.GetDefaultFolder(OlDefaultFolders.olFolderContacts);
-            get_relationships_result = bal.get_relationships("Users", "Contacts", "",deleted);
+            get_relationships_result get_relationships_result = bal.get_relationships("Users", "Contacts", "",deleted);
             int value = 0;
             int DelationValue = 0;
             for (int i = 0; i < get_relationships_result.ids.Length; i++)

@@ -56,7 +56,6 @@ namespace CRMOutlook2010Addin
 
                 Outlook::MAPIFolder fldCalendar = this.Outlook_App.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderCalendar);
                 Outlook::MAPIFolder fldTasks = this.Outlook_App.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderTasks);
-                Outlook::Items fldCalendarItems = fldCalendar.Items;
                 
                 // Arama Senkronizasyonu
                 string[] ids = (string[])GetIds(0, "Users", "Calls").ToArray(typeof(string));
@@ -64,8 +63,7 @@ namespace CRMOutlook2010Addin
                 // request.
                 string[] delete = { "DELETED" };
 
-                CRM_Service.get_entry_result call_list = new CRM_Service.get_entry_result();
-                call_list = bal.get_entries("Calls", ids, delete);
+                CRM_Service.get_entry_result call_list = bal.get_entries("Calls", ids, delete);
 
                 if (call_list != null)
                 {
@@ -103,7 +101,6 @@ namespace CRMOutlook2010Addin
                 // Toplantı Senkronizasyonu
                 string[] ids_meet = (string[])GetIds(0, "Users", "Meetings").ToArray(typeof(string));
                 
-                call_list = new CRM_Service.get_entry_result();
                 call_list = bal.get_entries("Meetings", ids_meet, delete);
 
                 if (call_list != null)
@@ -138,7 +135,6 @@ namespace CRMOutlook2010Addin
                 // Görev Senkronizasyonu
                 string[] ids_task = (string[])GetIds(0, "Users", "Tasks").ToArray(typeof(string));
 
-                call_list = new CRM_Service.get_entry_result();
                 call_list = bal.get_entries("Tasks", ids_task, delete);
 
                 if (call_list != null)
@@ -188,8 +184,7 @@ namespace CRMOutlook2010Addin
             body = "";
             Outlook::MAPIFolder fldContacts = this.Outlook_App.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderContacts);
             Outlook::TaskItem newTaskItem = (Outlook::TaskItem)fldCalendar.Items.Add(Outlook.OlItemType.olTaskItem);
-            Outlook::OlUserPropertyType userproperty = Outlook::OlUserPropertyType.olOutlookInternal;
-            userproperty = Outlook::OlUserPropertyType.olText;
+            Outlook::OlUserPropertyType userproperty = Outlook::OlUserPropertyType.olText;
             // The user properties must be added before they can be assigned below. GetIds later
             // finds items by APPID and compares DateModified against the server value.
             newTaskItem.ItemProperties.Add("APPID", userproperty, System.Type.Missing, System.Type.Missing);
@@ -282,9 +277,7 @@ namespace CRMOutlook2010Addin
             body = "";
             Outlook::MAPIFolder fldContacts = this.Outlook_App.Session.GetDefaultFolder (Outlook.OlDefaultFolders.olFolderContacts) ;
             Outlook::AppointmentItem newApointment = (Outlook::AppointmentItem)fldCalendar.Items.Add(Outlook.OlItemType.olAppointmentItem) ;
-            Outlook::OlUserPropertyType userproperty = Outlook::OlUserPropertyType.olOutlookInternal;
-
-            userproperty = Outlook::OlUserPropertyType.olText;
+            Outlook::OlUserPropertyType userproperty = Outlook::OlUserPropertyType.olText;
             newApointment.ItemProperties.Add("APPID", userproperty, System.Type.Missing, System.Type.Missing);
             newApointment.ItemProperties.Add("DateModified", userproperty, System.Type.Missing, System.Type.Missing);
             newApointment.ItemProperties.Add("CRMSync", userproperty, System.Type.Missing, System.Type.Missing);
@@ -402,8 +395,6 @@ namespace CRMOutlook2010Addin
 
             try
             {
-                CRM_Service.get_relationships_result result = new CRM_Service.get_relationships_result();
-
                 Outlook::MAPIFolder fldCalendar = this.Outlook_App.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderCalendar);
                 Outlook::MAPIFolder fldTasks = this.Outlook_App.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderTasks);
 
@@ -417,7 +408,7 @@ namespace CRMOutlook2010Addin
                 // regional settings.
                 query = "DATE_START > '" + dateStart.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "' AND DATE_START < '" + dateEnd.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
 
-                result = bal.get_relationships(ModuleName, RelatedModuleName, query, deleted);
+                CRM_Service.get_relationships_result result = bal.get_relationships(ModuleName, RelatedModuleName, query, deleted);
 
                 int count = 0;
                 int delCount = 0;

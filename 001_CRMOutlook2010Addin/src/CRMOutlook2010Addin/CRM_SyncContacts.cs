@@ -15,7 +15,7 @@ namespace CRMOutlook2010Addin
     public partial class CRM_SyncContacts : Form
     {
         /// <summary>
-        /// Outlook Applecation
+        /// Outlook Application
         /// </summary>
         private OutlookApp _Outlook_App = null;
         /// <summary>
@@ -244,11 +244,11 @@ namespace CRMOutlook2010Addin
                 }
 
                 int count = 0;
-                int count2 = 0;
+                int delCount = 0;
                 // Tüm dönerken
                 for (int i = 0; i < result.ids.Length; i++)
                 {
-                    bool Check = false;
+                    bool fetch = false;
                     //Outlook da ilgili id ile kayıtı sorgulayıp boş ise eklemek, Dolu ise sil ekle yapıyoruz...
 
                     try
@@ -261,7 +261,7 @@ namespace CRMOutlook2010Addin
                         if (objContact != null)
                         {
                             // Kaydın tarihine bakıyoruz
-                            string DDate = objContact.UserProperties.Find("ContactID").Value.ToString();
+                            string ContactIDvalue = objContact.UserProperties.Find("ContactID").Value.ToString();
                             // This is the DateModified stored from the earlier import. Any
                             // difference from the service's date_modified, not only a newer date,
                             // deletes the contact.
@@ -274,24 +274,24 @@ namespace CRMOutlook2010Addin
                                 objContact.Delete();
                                 // Marks the id so that GetIds(0) returns it and Sync re-adds the
                                 // contact with fresh data.
-                                Check = true;
-                                count2 = count2 + 1;
+                                fetch = true;
+                                delCount = delCount + 1;
                             }
                         }
                         else
                         {
                             // No Outlook contact carries this id yet, so it is queued to be added.
-                            Check = true; // Eğer daha önce oluşturulmamış data ise buraya giriyor ve update edilecek bu id
+                            fetch = true; // Eğer daha önce oluşturulmamış data ise buraya giriyor ve update edilecek bu id
                         }
                     }
                     catch
                     {
                         // A failed lookup or comparison still queues the id, so the contact is
                         // fetched again rather than skipped.
-                        Check = true; // Hata alındıysa id leri bul ve bir dahaki seferde dolu yada boş bilgisine bakmasın o id yi karalayıp update etsin 
+                        fetch = true; // Hata alındıysa id leri bul ve bir dahaki seferde dolu yada boş bilgisine bakmasın o id yi karalayıp update etsin 
                     }
 
-                    if (Check == true)
+                    if (fetch == true)
                     {
                         count++;
                         paramIdList.Add(result.ids[i].id.ToString());
@@ -311,9 +311,9 @@ namespace CRMOutlook2010Addin
                 }
                 else
                 {
-                    // count2 only counts contacts deleted because their date differed, not ids
+                    // delCount only counts contacts deleted because their date differed, not ids
                     // that were merely queued.
-                    LastStatus.Add("Toplam " + count2 + " adet kayıt Outlook kişi listenizden silindi...");
+                    LastStatus.Add("Toplam " + delCount + " adet kayıt Outlook kişi listenizden silindi...");
                     backgroundWorker1.ReportProgress(100);
                 }
             }

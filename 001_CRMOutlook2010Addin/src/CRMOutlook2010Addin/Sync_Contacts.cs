@@ -165,22 +165,22 @@ namespace CRMOutlook2010Addin
             try { 
             MAPIFolder oFolder = Outlook_App.Session.GetDefaultFolder(OlDefaultFolders.olFolderContacts);
             get_relationships_result get_relationships_result = bal.get_relationships("Users", "Contacts", "",deleted);
-            int value = 0;
-            int DelationValue = 0;
+            int count = 0;
+            int delCount = 0;
             for (int i = 0; i < get_relationships_result.ids.Length; i++)
             {
-                bool nodelete = false;
+                bool fetch = false;
                 try
                 {
                 
                 // The filter matches on the ContactID user property. The id is placed inside
                 // single quotes in the filter string.
-                ContactItem GetItem =  oFolder.Items.Find(string.Format("[ContactID]='{0}'", get_relationships_result.ids[i].id.ToString()));
+                ContactItem objContact =  oFolder.Items.Find(string.Format("[ContactID]='{0}'", get_relationships_result.ids[i].id.ToString()));
 
-                   if (GetItem != null)
+                   if (objContact != null)
                    {
-                   String ContactIDvalue=GetItem.UserProperties.Find("ContactID", true).Value.ToString();
-                   String DateModifiedvalue=GetItem.UserProperties.Find("DateModified", true).Value.ToString();
+                   String ContactIDvalue=objContact.UserProperties.Find("ContactID", true).Value.ToString();
+                   String DateModifiedvalue=objContact.UserProperties.Find("DateModified", true).Value.ToString();
                    
                  
                    
@@ -188,14 +188,14 @@ namespace CRMOutlook2010Addin
                    // id is queued for a fresh import.
                    if (DateModifiedvalue != get_relationships_result.ids[i].date_modified.ToString())
                     {
-                       GetItem.Delete();
-                       nodelete = true;
-                       DelationValue++;
+                       objContact.Delete();
+                       fetch = true;
+                       delCount++;
                         }
                    }
                    else
                    {
-                       nodelete = true;
+                       fetch = true;
                    }
                 
 
@@ -204,12 +204,12 @@ namespace CRMOutlook2010Addin
                 {
                     // A failed lookup queues the id for import, so an unreadable copy is re-added
                     // next to the existing one.
-                    nodelete = true;
+                    fetch = true;
                 }
 
-                if (nodelete == true)
+                if (fetch == true)
                 {
-                    value = value + 1;
+                    count = count + 1;
                     list.Add(get_relationships_result.ids[i].id.ToString());
                     
                 }

@@ -61,15 +61,15 @@ namespace CRMOutlook2010Addin
                 string[] ids = (string[])GetIds(0, "Users", "Calls").ToArray(typeof(string));
                 // Passed with every get_entries call; the service is expected to apply it to each
                 // request.
-                string[] delete = { "DELETED" };
+                string[] selectfields = { "DELETED" };
 
-                CRM_Service.get_entry_result call_list = bal.get_entries("Calls", ids, delete);
+                CRM_Service.get_entry_result entries = bal.get_entries("Calls", ids, selectfields);
 
-                if (call_list != null)
+                if (entries != null)
                 {
                     // Each record gets its own try, so a missing field, a bad date or a failing
                     // Outlook call skips only that record.
-                    for (int i = 0; i < call_list.entry_list.Length; i++)
+                    for (int i = 0; i < entries.entry_list.Length; i++)
                     {
                         try
                         {
@@ -77,18 +77,18 @@ namespace CRMOutlook2010Addin
                             // the field order the service returns for Calls. Meetings and Tasks
                             // use different positions. Reordering fields on the server shifts
                             // every value.
-                            _appid = call_list.entry_list[i].name_value_list[0].value.ToString();
-                            _date_modified = call_list.entry_list[i].name_value_list[15].value.ToString();
-                            _parent_id = call_list.entry_list[i].name_value_list[11].value.ToString();
-                            _parent_name = call_list.entry_list[i].name_value_list[12].value.ToString();
-                            _direction = call_list.entry_list[i].name_value_list[8].value.ToString();
-                            _status = call_list.entry_list[i].name_value_list[7].value.ToString();
-                            _subject = call_list.entry_list[i].name_value_list[1].value.ToString();
-                            _date_start = call_list.entry_list[i].name_value_list[4].value.ToString();
-                            _should_remind = call_list.entry_list[i].name_value_list[25].value.ToString();
-                            _date_end = call_list.entry_list[i].name_value_list[5].value.ToString();
-                            _reminder_time = call_list.entry_list[i].name_value_list[10].value.ToString();
-                            _description = call_list.entry_list[i].name_value_list[16].value.ToString();
+                            _appid = entries.entry_list[i].name_value_list[0].value.ToString();
+                            _date_modified = entries.entry_list[i].name_value_list[15].value.ToString();
+                            _parent_id = entries.entry_list[i].name_value_list[11].value.ToString();
+                            _parent_name = entries.entry_list[i].name_value_list[12].value.ToString();
+                            _direction = entries.entry_list[i].name_value_list[8].value.ToString();
+                            _status = entries.entry_list[i].name_value_list[7].value.ToString();
+                            _subject = entries.entry_list[i].name_value_list[1].value.ToString();
+                            _date_start = entries.entry_list[i].name_value_list[4].value.ToString();
+                            _should_remind = entries.entry_list[i].name_value_list[25].value.ToString();
+                            _date_end = entries.entry_list[i].name_value_list[5].value.ToString();
+                            _reminder_time = entries.entry_list[i].name_value_list[10].value.ToString();
+                            _description = entries.entry_list[i].name_value_list[16].value.ToString();
 
                             // save_appointments reads the instance fields set above. Fields not
                             // assigned for a record keep the previous record's value.
@@ -101,30 +101,30 @@ namespace CRMOutlook2010Addin
                 // Toplantı Senkronizasyonu
                 string[] ids_meet = (string[])GetIds(0, "Users", "Meetings").ToArray(typeof(string));
                 
-                call_list = bal.get_entries("Meetings", ids_meet, delete);
+                entries = bal.get_entries("Meetings", ids_meet, selectfields);
 
-                if (call_list != null)
+                if (entries != null)
                 {
-                    for (int i = 0; i < call_list.entry_list.Length; i++)
+                    for (int i = 0; i < entries.entry_list.Length; i++)
                     {
                         try
                         {
-                            _appid = call_list.entry_list[i].name_value_list[0].value.ToString();
+                            _appid = entries.entry_list[i].name_value_list[0].value.ToString();
                             // Meeting positions differ from call positions up to the status;
                             // date_modified stands at 15 as for calls.
-                            _date_modified = call_list.entry_list[i].name_value_list[15].value.ToString();
-                            _parent_id = call_list.entry_list[i].name_value_list[11].value.ToString();
-                            _parent_name = call_list.entry_list[i].name_value_list[12].value.ToString();
-                            _status = call_list.entry_list[i].name_value_list[8].value.ToString();
-                            _subject = call_list.entry_list[i].name_value_list[1].value.ToString();
-                            _date_start = call_list.entry_list[i].name_value_list[5].value.ToString();
-                            _should_remind = call_list.entry_list[i].name_value_list[25].value.ToString();
-                            _date_end = call_list.entry_list[i].name_value_list[6].value.ToString();
-                            _reminder_time = call_list.entry_list[i].name_value_list[10].value.ToString();
-                            _description = call_list.entry_list[i].name_value_list[16].value.ToString();
+                            _date_modified = entries.entry_list[i].name_value_list[15].value.ToString();
+                            _parent_id = entries.entry_list[i].name_value_list[11].value.ToString();
+                            _parent_name = entries.entry_list[i].name_value_list[12].value.ToString();
+                            _status = entries.entry_list[i].name_value_list[8].value.ToString();
+                            _subject = entries.entry_list[i].name_value_list[1].value.ToString();
+                            _date_start = entries.entry_list[i].name_value_list[5].value.ToString();
+                            _should_remind = entries.entry_list[i].name_value_list[25].value.ToString();
+                            _date_end = entries.entry_list[i].name_value_list[6].value.ToString();
+                            _reminder_time = entries.entry_list[i].name_value_list[10].value.ToString();
+                            _description = entries.entry_list[i].name_value_list[16].value.ToString();
                             // Only meetings set _location, and save_appointments reads it only
                             // when the module is not "Calls".
-                            _location = call_list.entry_list[i].name_value_list[2].value.ToString();
+                            _location = entries.entry_list[i].name_value_list[2].value.ToString();
 
                             save_appointments(fldCalendar, "Meetings");
                         }
@@ -135,26 +135,26 @@ namespace CRMOutlook2010Addin
                 // Görev Senkronizasyonu
                 string[] ids_task = (string[])GetIds(0, "Users", "Tasks").ToArray(typeof(string));
 
-                call_list = bal.get_entries("Tasks", ids_task, delete);
+                entries = bal.get_entries("Tasks", ids_task, selectfields);
 
-                if (call_list != null)
+                if (entries != null)
                 {
-                    for (int i = 0; i < call_list.entry_list.Length; i++)
+                    for (int i = 0; i < entries.entry_list.Length; i++)
                     {
                         try
                         {
-                            _appid = call_list.entry_list[i].name_value_list[0].value.ToString();
-                            _date_modified = call_list.entry_list[i].name_value_list[21].value.ToString();
-                            _parent_id = call_list.entry_list[i].name_value_list[10].value.ToString();
-                            _parent_name = call_list.entry_list[i].name_value_list[14].value.ToString();
-                            _status = call_list.entry_list[i].name_value_list[2].value.ToString();
-                            _subject = call_list.entry_list[i].name_value_list[1].value.ToString();
-                            _date_start = call_list.entry_list[i].name_value_list[7].value.ToString();
+                            _appid = entries.entry_list[i].name_value_list[0].value.ToString();
+                            _date_modified = entries.entry_list[i].name_value_list[21].value.ToString();
+                            _parent_id = entries.entry_list[i].name_value_list[10].value.ToString();
+                            _parent_name = entries.entry_list[i].name_value_list[14].value.ToString();
+                            _status = entries.entry_list[i].name_value_list[2].value.ToString();
+                            _subject = entries.entry_list[i].name_value_list[1].value.ToString();
+                            _date_start = entries.entry_list[i].name_value_list[7].value.ToString();
                             // Tasks have no remind flag among their fields, so it is forced to
                             // "1". _date_end and _reminder_time are not set and keep earlier
                             // values.
                             _should_remind = "1";
-                            _description = call_list.entry_list[i].name_value_list[22].value.ToString();
+                            _description = entries.entry_list[i].name_value_list[22].value.ToString();
 
                             save_tasks(fldTasks, "Tasks");
                         }
@@ -175,15 +175,15 @@ namespace CRMOutlook2010Addin
         }
 
         /// <summary>
-        /// The parameter is named fldCalendar, but Sync passes the Tasks folder. Every call creates
-        /// a new item, so the earlier deletion in GetIds is what prevents duplicates.
+        /// Every call creates a new item in the Tasks folder, so the earlier deletion in GetIds is
+        /// what prevents duplicates.
         /// </summary>
-        public void save_tasks(Outlook::MAPIFolder fldCalendar, string module)
+        public void save_tasks(Outlook::MAPIFolder fldTasks, string module)
         {
             // body is an instance field, so it must be cleared before each item is built.
             body = "";
             Outlook::MAPIFolder fldContacts = this.Outlook_App.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderContacts);
-            Outlook::TaskItem newTaskItem = (Outlook::TaskItem)fldCalendar.Items.Add(Outlook.OlItemType.olTaskItem);
+            Outlook::TaskItem newTaskItem = (Outlook::TaskItem)fldTasks.Items.Add(Outlook.OlItemType.olTaskItem);
             Outlook::OlUserPropertyType userproperty = Outlook::OlUserPropertyType.olText;
             // The user properties must be added before they can be assigned below. GetIds later
             // finds items by APPID and compares DateModified against the server value.
@@ -416,7 +416,7 @@ namespace CRMOutlook2010Addin
                 // empty list comes back.
                 for (int i = 0; i < result.ids.Length; i++)
                 {
-                    bool flag = false;
+                    bool fetch = false;
                     try
                     {
                         if (RelatedModuleName == "Tasks")
@@ -436,13 +436,13 @@ namespace CRMOutlook2010Addin
                                 if (datemodified != result.ids[i].date_modified.ToString())
                                 {
                                     appt.Delete();
-                                    flag = true;
+                                    fetch = true;
                                     delCount = delCount + 1;
                                 }
                             }
                             else
                             {
-                                flag = true;
+                                fetch = true;
                             }
                         }
                         else
@@ -458,13 +458,13 @@ namespace CRMOutlook2010Addin
                                 if (datemodified != result.ids[i].date_modified.ToString())
                                 {
                                     appt.Delete();
-                                    flag = true;
+                                    fetch = true;
                                     delCount = delCount + 1;
                                 }
                             }
                             else
                             {
-                                flag = true;
+                                fetch = true;
                             }
                         }
                     }
@@ -472,10 +472,10 @@ namespace CRMOutlook2010Addin
                     {
                         // An id whose lookup fails is still returned, so the record gets fetched
                         // and a new copy is created.
-                        flag = true;
+                        fetch = true;
                     }
                     
-                    if (flag == true)
+                    if (fetch == true)
                     {
                         count = count + 1;
                         arrId.Add(result.ids[i].id.ToString());

@@ -75,16 +75,16 @@ namespace CRMOutlook2010Addin
                // GetIds(0) deletes Outlook copies whose modification date no longer matches CRM.
                // It returns the ids that must be imported: contacts with no copy, with a changed
                // copy, or whose lookup threw.
-               string[] array = (string[])GetIds(0).ToArray(typeof(string));
+               string[] ids = (string[])GetIds(0).ToArray(typeof(string));
 
                string[] selectfields = new string[1];
                selectfields[0] = "NAME";
                 
-               get_entry_result get_entry_result = bal.get_entries("Contacts", array, selectfields);
+               get_entry_result get_entry_result = bal.get_entries("Contacts", ids, selectfields);
                
                
                
-               int j = 0;
+               int count = 0;
                for (int i = 0; i < get_entry_result.entry_list.Length; i++)
                {
                    
@@ -136,7 +136,7 @@ namespace CRMOutlook2010Addin
 
                        newItem.Save();
 
-                       j = j + 1;
+                       count = count + 1;
                    }
                    catch
                    {

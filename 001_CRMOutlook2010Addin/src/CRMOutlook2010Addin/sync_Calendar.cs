@@ -421,21 +421,21 @@ namespace CRMOutlook2010Addin
                     {
                         if (RelatedModuleName == "Tasks")
                         {
-                            Outlook::TaskItem appt;
+                            Outlook::TaskItem task;
                             // Tasks are looked up in the Tasks folder and everything else in the
                             // Calendar, matching where Sync saves each module.
-                            appt = (Outlook::TaskItem)fldTasks.Items.Find(string.Format("[APPID]='{0}'", result.ids[i].id.ToString()));
+                            task = (Outlook::TaskItem)fldTasks.Items.Find(string.Format("[APPID]='{0}'", result.ids[i].id.ToString()));
                             
-                            if (appt != null)
+                            if (task != null)
                             {
-                                string appid = appt.UserProperties.Find("APPID", true).Value.ToString();
-                                string datemodified = appt.UserProperties.Find("DateModified", true).Value.ToString();
+                                string appid = task.UserProperties.Find("APPID", true).Value.ToString();
+                                string datemodified = task.UserProperties.Find("DateModified", true).Value.ToString();
 
                                 // Both sides are compared as strings, so any difference in
                                 // formatting counts as a change.
                                 if (datemodified != result.ids[i].date_modified.ToString())
                                 {
-                                    appt.Delete();
+                                    task.Delete();
                                     fetch = true;
                                     delCount = delCount + 1;
                                 }
